@@ -1,0 +1,4 @@
+public class ButtonCoolDown
+{
+    public float CD_multiplier = 1;
+}

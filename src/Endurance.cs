@@ -1,0 +1,4 @@
+public class Endurance : Ability
+{
+    public float Value;
+}
