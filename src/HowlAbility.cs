@@ -17,7 +17,7 @@ public class HowlAbility : ActiveAbility
     public override void Act()
     {
         base.Act();
-        buttonCoolDown.CD_multiplier = (60f - 5f * (float)level) / 60f;
+        buttonCoolDown.CD_multiplier = (60f - 5f * level) / 60f;
         move.delay += 3;
         animal.animator.SetTrigger("howl");
 
